@@ -24,9 +24,9 @@ namespace Etiquetas
 
         public wsConectaWelnozo.conecta_prosolnet conecta = new wsConectaWelnozo.conecta_prosolnet();
 
-        public string URLPrincipal = "http://primary.example";
+        public string URLPrincipal = Properties.Settings.Default.URLPrincipal;
         public int PortaPrincipal = 5001;
-        public string URLSecundario = "http://secondary.example";
+        public string URLSecundario = Properties.Settings.Default.URLSecundario;
         public int PortaSecundaria = 5001;
 
         public string URLUtilizar = "";

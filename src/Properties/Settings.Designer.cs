@@ -46,5 +46,23 @@ namespace Etiquetas.Properties {
                 this["cnpj_cpf_autorizado"] = value;
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://primary.example")]
+        public string URLPrincipal {
+            get {
+                return ((string)(this["URLPrincipal"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://secondary.example")]
+        public string URLSecundario {
+            get {
+                return ((string)(this["URLSecundario"]));
+            }
+        }
     }
 }
