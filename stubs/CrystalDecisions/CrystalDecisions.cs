@@ -102,6 +102,7 @@ namespace CrystalDecisions.Windows.Forms
             linhas.Dock = DockStyle.Fill;
             linhas.ReadOnly = true;
             linhas.AllowUserToAddRows = false;
+            linhas.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             Controls.Add(linhas);
             Controls.Add(relatorio);
         }
