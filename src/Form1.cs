@@ -35,7 +35,6 @@ namespace Etiquetas
         {
             // An edit still open in the grid reaches the table before it is handed on.
             dataGridView_produtos.EndEdit();
-            BindingContext[tabela_produtos].EndCurrentEdit();
             foreach (DataRow row in tabela_produtos.Rows)
                 row["preco_parcela"] = Convert.ToDecimal(row["preco_venda"]) / Convert.ToInt32(comboBox_qtde_parcelas.Text);
 

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Configuration;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -39,6 +42,31 @@ namespace Etiquetas.Tests
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+        }
+
+        public static T Controle<T>(Control janela, string nome) where T : Control
+        {
+            return (T)janela.Controls.Find(nome, true).Single();
+        }
+
+        /// <summary>Runs acao; each message box that it opens is read and closed, and their texts come back.</summary>
+        public static List<string> Mensagens(Action acao)
+        {
+            var mensagens = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var caixa in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    mensagens.Add((string)caixa.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caixa));
+                    caixa.Close();
+                }
+            };
+            timer.Start();
+            acao();
+            Processar();
+            timer.Stop();
+            return mensagens;
         }
     }
 }
