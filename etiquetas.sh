@@ -56,6 +56,7 @@ for i in $(seq 60); do
     (echo >/dev/tcp/127.0.0.1/5001) 2>/dev/null && break
     sleep 1
 done
+kill -0 "$API_PID" 2>/dev/null || { echo "o servidor da API não subiu (porta 5001 ocupada?)" >&2; exit 1; }
 
 if [ "$COMANDO" = test ]; then
     xvfb-run -a dotnet test tests/Etiquetas.Tests/Etiquetas.Tests.csproj

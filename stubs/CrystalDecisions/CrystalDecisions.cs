@@ -102,7 +102,6 @@ namespace CrystalDecisions.Windows.Forms
             linhas.Dock = DockStyle.Fill;
             linhas.ReadOnly = true;
             linhas.AllowUserToAddRows = false;
-            linhas.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             Controls.Add(linhas);
             Controls.Add(relatorio);
         }
@@ -120,6 +119,7 @@ namespace CrystalDecisions.Windows.Forms
                 linhas.DataSource = report == null || report.DataSource == null || report.DataSource.Tables.Count == 0
                                         ? null
                                         : report.DataSource.Tables[0];
+                linhas.AutoResizeColumns();
             }
         }
     }
