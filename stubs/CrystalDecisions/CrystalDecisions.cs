@@ -116,9 +116,7 @@ namespace CrystalDecisions.Windows.Forms
                 reportSource = value;
                 var report = value as ReportClass;
                 relatorio.Text = report == null ? "" : "Relatório: " + report.GetType().Name + " (" + report.ResourceName + ")";
-                linhas.DataSource = report == null || report.DataSource == null || report.DataSource.Tables.Count == 0
-                                        ? null
-                                        : report.DataSource.Tables[0];
+                linhas.DataSource = report == null || report.DataSource == null ? null : report.DataSource.Tables[0];
                 linhas.AutoResizeColumns();
             }
         }

@@ -9,13 +9,6 @@ namespace Etiquetas.Tests
 {
     public class AutorizacaoTests
     {
-        static readonly Type Settings = typeof(Form1).Assembly.GetType("Etiquetas.Properties.Settings");
-
-        static ApplicationSettingsBase Configuracoes()
-        {
-            return (ApplicationSettingsBase)Settings.GetProperty("Default").GetValue(null);
-        }
-
         static Et_01_00 AbrirPeloForm1(Form1 form)
         {
             Janelas.Controle<Button>(form, "btn_autorizar_cnpj_cpf").PerformClick();
@@ -32,7 +25,7 @@ namespace Etiquetas.Tests
         [Fact]
         public void InsereRemoveSalvaELeDeNovo()
         {
-            Configuracoes()["cnpj_cpf_autorizado"] = "";
+            Janelas.Configuracoes["cnpj_cpf_autorizado"] = "";
             var form = Janelas.AbrirForm1();
             var janela = AbrirPeloForm1(form);
             var lista = Janelas.Controle<ListBox>(janela, "listBox1");
@@ -47,7 +40,7 @@ namespace Etiquetas.Tests
             Assert.Equal(new[] { "CNPJ/CPF autorizado com sucesso !!!" }, mensagens);
             Assert.True(janela.IsDisposed);
             // A new settings object reads what Save persisted, as the next run of the program does.
-            Assert.Equal("|52998224725|12345678909", ((ApplicationSettingsBase)Activator.CreateInstance(Settings, true))["cnpj_cpf_autorizado"]);
+            Assert.Equal("|52998224725|12345678909", ((ApplicationSettingsBase)Activator.CreateInstance(Janelas.Settings, true))["cnpj_cpf_autorizado"]);
             lista = Janelas.Controle<ListBox>(AbrirPeloForm1(form), "listBox1");
             Assert.Equal(new[] { "52998224725", "12345678909" }, lista.Items.Cast<string>());
             form.Close();
@@ -56,7 +49,7 @@ namespace Etiquetas.Tests
         [Fact]
         public void NumerosRecusadosMostramAMensagemENaoEntram()
         {
-            Configuracoes()["cnpj_cpf_autorizado"] = "";
+            Janelas.Configuracoes["cnpj_cpf_autorizado"] = "";
             Janelas.NovoForm1();
             var janela = new Et_01_00();
             janela.Show();

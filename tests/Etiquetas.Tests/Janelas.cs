@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Configuration;
 using System.Linq;
 using System.Reflection;
@@ -12,14 +11,20 @@ namespace Etiquetas.Tests
     /// <summary>Opens the program's windows as a user would and lets their events run.</summary>
     static class Janelas
     {
+        public static readonly Type Settings = typeof(Form1).Assembly.GetType("Etiquetas.Properties.Settings");
+
+        public static ApplicationSettingsBase Configuracoes
+        {
+            get { return (ApplicationSettingsBase)Settings.GetProperty("Default").GetValue(null); }
+        }
+
         static Janelas()
         {
             // Mono's settings provider reads the config file of the entry assembly, which a test host
             // lacks: hand the program the App.config values that it reads when it runs.
             var secao = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/Etiquetas.Properties.Settings");
-            var configuracoes = (ApplicationSettingsBase)typeof(Form1).Assembly.GetType("Etiquetas.Properties.Settings").GetProperty("Default").GetValue(null);
             foreach (SettingElement item in secao.Settings)
-                configuracoes[item.Name] = item.Value.ValueXml.InnerText;
+                Configuracoes[item.Name] = item.Value.ValueXml.InnerText;
         }
 
         public static Form1 NovoForm1()
@@ -29,7 +34,7 @@ namespace Etiquetas.Tests
 
         public static Form1 AbrirForm1()
         {
-            var form = new Form1();
+            var form = NovoForm1();
             form.Show();
             Processar();
             return form;
