@@ -52,7 +52,7 @@ namespace Etiquetas
                         try
                         {
                             tcp.SendTimeout = 10000;
-                            tcp.Connect(address, port);
+                            if (!tcp.ConnectAsync(address, port).Wait(tcp.SendTimeout)) throw new SocketException();
                             isAlive = true;
                         }
                         catch (Exception)
@@ -83,7 +83,7 @@ namespace Etiquetas
                             try
                             {
                                 tcp.SendTimeout = 10000;
-                                tcp.Connect(address, port);
+                                if (!tcp.ConnectAsync(address, port).Wait(tcp.SendTimeout)) throw new SocketException();
                                 isAlive = true;
                             }
                             catch (Exception)
@@ -95,6 +95,10 @@ namespace Etiquetas
                         {
                             URLUtilizar = URLSecundario + ":" + PortaSecundaria;
                             Form1.form1.ConexaoUtilizar = 2;
+                        }
+                        else
+                        {
+                            throw new SocketException();
                         }
                     }
                     catch (SocketException ex1)
@@ -117,7 +121,7 @@ namespace Etiquetas
                 try
                 {
                     IAsyncResult result = socket.BeginConnect(address, port, null, null);
-                    success = result.AsyncWaitHandle.WaitOne(1000, true);
+                    success = result.AsyncWaitHandle.WaitOne(1000, true) && socket.Connected;
                     if (success)
                     {
                         conecta.Url = "http://legacy-primary.example:2020/conecta_prosolnet.asmx";
@@ -134,9 +138,10 @@ namespace Etiquetas
                         hostname = "legacy-secondary.example";
                         port = 2020;
                         address = Dns.GetHostAddresses(hostname)[0];
+                        socket.Close();
                         socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                         IAsyncResult result = socket.BeginConnect(address, port, null, null);
-                        success = result.AsyncWaitHandle.WaitOne(1000, true);
+                        success = result.AsyncWaitHandle.WaitOne(1000, true) && socket.Connected;
                         if (success)
                         {
                             conecta.Url = "http://legacy-secondary.example:2020/conecta_prosolnet.asmx";

@@ -126,13 +126,13 @@ namespace Etiquetas
         /// <param name="cpf">Texto contendo o CPF a ser testado</param> 
         public bool ValidaCPF(string cpf)
         {
-            string Dig = cpf.Substring(0, 9);
-            string Digver = cpf.Substring(9, 2);
             int i;
             int Soma = 0;
             // Cálculo do 1o. Digito Verificador 
             try
             {
+                string Dig = cpf.Substring(0, 9);
+                string Digver = cpf.Substring(9, 2);
                 for (i = 0; i < 9; i++)
                 {
                     // Weights run 10 down to 2. For 52998224725 the sum is 295, 295 % 11 = 9, and
@@ -160,7 +160,7 @@ namespace Etiquetas
             }
             catch
             {
-                // A non-digit character makes Convert throw, and the number ends here as invalid.
+                // A null or short text, or a non-digit character, throws and ends here as invalid.
                 return false;
             }
         }

@@ -1,4 +1,3 @@
-using System;
 using Xunit;
 
 namespace Etiquetas.Tests
@@ -16,8 +15,8 @@ namespace Etiquetas.Tests
             Assert.False(ut.ValidaCPF("52998224724"));
             Assert.False(ut.ValidaCPF("00000000000"));
             Assert.False(ut.ValidaCPF("5299822472a"));
-            // The first nine digits are cut before the check, so a short number is the caller's to refuse.
-            Assert.Throws<ArgumentOutOfRangeException>(() => ut.ValidaCPF("529982247"));
+            Assert.False(ut.ValidaCPF("529982247"));
+            Assert.False(ut.ValidaCPF(null));
         }
 
         [Fact]
