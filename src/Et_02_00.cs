@@ -75,7 +75,7 @@ namespace Etiquetas
         private Co_01_014 rpt_eti14 = new Co_01_014();
         private Co_01_015 rpt_eti15 = new Co_01_015();
         private Co_01_03 rpt_eti3 = new Co_01_03();
-        private Co_01_06 rpt_eti16 = new Co_01_06();
+        private Co_01_06 rpt_eti6 = new Co_01_06();
         private dts4 dts = new dts4();
         private CrystalDecisions.Windows.Forms.CrystalReportViewer ReportEtiqueta;
 
@@ -122,7 +122,7 @@ namespace Etiquetas
             {
                 // Fields of a deleted DataRow cannot be read, so deleted rows are skipped before
                 // the "selecionado" column is touched.
-                if (TableEtiquetas.Rows[i].RowState.ToString() != "Deleted")
+                if (TableEtiquetas.Rows[i].RowState != System.Data.DataRowState.Deleted)
                 {
                     if ((bool) TableEtiquetas.Rows[i]["selecionado"])
                     {
@@ -140,9 +140,9 @@ namespace Etiquetas
                             NEWROW.valor = System.Convert.ToDouble(TableEtiquetas.Rows[i]["preco_venda"]);
                             // The print options are read from Form1.form1 when the labels are
                             // built, so that form must still be open.
-                            NEWROW.imp_codigo = Form1.form1.checkBox__imprimir_codbarra.Checked ? true : false;
-                            NEWROW.imp_codigo_puro = Form1.form1.checkBox_imprimir_codigo.Checked ? true : false;
-                            NEWROW.imp_descricao = Form1.form1.checkBox_imprimir_descricao.Checked ? true : false;
+                            NEWROW.imp_codigo = Form1.form1.checkBox_imprimir_codbarra.Checked;
+                            NEWROW.imp_codigo_puro = Form1.form1.checkBox_imprimir_codigo.Checked;
+                            NEWROW.imp_descricao = Form1.form1.checkBox_imprimir_descricao.Checked;
                             NEWROW.vazio = false;
                             NEWROW.tamanho = System.Convert.ToInt16(TableEtiquetas.Rows[i]["codigo"].ToString().Length);
                             // "n2" gives two decimals with group separators from the current
@@ -214,8 +214,8 @@ namespace Etiquetas
 
                 if (Marca == 0 && TipoEtiqueta == 7)
                 {
-                    rpt_eti16.SetDataSource(dts);
-                    ReportEtiqueta.ReportSource = rpt_eti16;
+                    rpt_eti6.SetDataSource(dts);
+                    ReportEtiqueta.ReportSource = rpt_eti6;
                 }
             }
         }

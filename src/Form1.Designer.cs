@@ -7,7 +7,7 @@ namespace Etiquetas
     partial class Form1
     {
         private System.Windows.Forms.DataGridView dataGridView_produtos;
-        public System.Windows.Forms.CheckBox checkBox__imprimir_codbarra;
+        public System.Windows.Forms.CheckBox checkBox_imprimir_codbarra;
         public System.Windows.Forms.CheckBox checkBox_imprimir_codigo;
         public System.Windows.Forms.CheckBox checkBox_imprimir_descricao;
         public System.Windows.Forms.CheckBox checkBox_valor_vista;
@@ -33,7 +33,7 @@ namespace Etiquetas
         private void InitializeComponent()
         {
             this.dataGridView_produtos = new System.Windows.Forms.DataGridView();
-            this.checkBox__imprimir_codbarra = new System.Windows.Forms.CheckBox();
+            this.checkBox_imprimir_codbarra = new System.Windows.Forms.CheckBox();
             this.checkBox_imprimir_codigo = new System.Windows.Forms.CheckBox();
             this.checkBox_imprimir_descricao = new System.Windows.Forms.CheckBox();
             this.checkBox_valor_vista = new System.Windows.Forms.CheckBox();
@@ -63,16 +63,16 @@ namespace Etiquetas
             this.dataGridView_produtos.Size = new System.Drawing.Size(560, 426);
             this.dataGridView_produtos.TabIndex = 0;
             // 
-            // checkBox__imprimir_codbarra
+            // checkBox_imprimir_codbarra
             // 
-            this.checkBox__imprimir_codbarra.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.checkBox__imprimir_codbarra.ForeColor = System.Drawing.Color.Navy;
-            this.checkBox__imprimir_codbarra.Location = new System.Drawing.Point(585, 12);
-            this.checkBox__imprimir_codbarra.Name = "checkBox__imprimir_codbarra";
-            this.checkBox__imprimir_codbarra.Size = new System.Drawing.Size(190, 20);
-            this.checkBox__imprimir_codbarra.TabIndex = 1;
-            this.checkBox__imprimir_codbarra.Text = "Código de barras";
-            this.checkBox__imprimir_codbarra.UseVisualStyleBackColor = true;
+            this.checkBox_imprimir_codbarra.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.checkBox_imprimir_codbarra.ForeColor = System.Drawing.Color.Navy;
+            this.checkBox_imprimir_codbarra.Location = new System.Drawing.Point(585, 12);
+            this.checkBox_imprimir_codbarra.Name = "checkBox_imprimir_codbarra";
+            this.checkBox_imprimir_codbarra.Size = new System.Drawing.Size(190, 20);
+            this.checkBox_imprimir_codbarra.TabIndex = 1;
+            this.checkBox_imprimir_codbarra.Text = "Código de barras";
+            this.checkBox_imprimir_codbarra.UseVisualStyleBackColor = true;
             // 
             // checkBox_imprimir_codigo
             // 
@@ -233,7 +233,7 @@ namespace Etiquetas
             this.Controls.Add(this.checkBox_valor_vista);
             this.Controls.Add(this.checkBox_imprimir_descricao);
             this.Controls.Add(this.checkBox_imprimir_codigo);
-            this.Controls.Add(this.checkBox__imprimir_codbarra);
+            this.Controls.Add(this.checkBox_imprimir_codbarra);
             this.Controls.Add(this.dataGridView_produtos);
             this.Name = "Form1";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

@@ -50,7 +50,7 @@ namespace Etiquetas.Tests
             grade.CurrentCell = grade.Rows[1].Cells["quantidade_imprimir"];
             grade.BeginEdit(true);
             grade.EditingControl.Text = "1";
-            form.checkBox__imprimir_codbarra.Checked = true;
+            form.checkBox_imprimir_codbarra.Checked = true;
             form.checkBox_valor_vista.Checked = true;
             form.checkBox_valor_prazo.Checked = true;
             form.comboBox_qtde_parcelas.SelectedItem = "3";
