@@ -87,7 +87,7 @@ namespace Etiquetas
             this.btn_salvar_cnpj_cpf_autorizado.UseVisualStyleBackColor = true;
             this.btn_salvar_cnpj_cpf_autorizado.Click += new System.EventHandler(this.btn_salvar_cnpj_cpf_autorizado_Click);
             // 
-            // CC_01_00
+            // Et_01_00
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -99,10 +99,10 @@ namespace Etiquetas
             this.Controls.Add(this.btn_inserir_cpf_cnpj_autorizado);
             this.Controls.Add(this.label1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
-            this.Name = "CC_01_00";
+            this.Name = "Et_01_00";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Autorização CNPJ/CPF";
-            this.Load += new System.EventHandler(this.CC_01_00_Load);
+            this.Load += new System.EventHandler(this.Et_01_00_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

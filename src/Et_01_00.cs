@@ -23,7 +23,7 @@ namespace Etiquetas
         }
         private utilitarios util_ = new utilitarios();
         #endregion
-        private void CC_01_00_Load(object sender, EventArgs e)
+        private void Et_01_00_Load(object sender, EventArgs e)
         {
             // The stored form joins entries with a leading "|", so the first piece is empty and
             // skipped.
@@ -65,7 +65,7 @@ namespace Etiquetas
         private void listBox1_KeyDown(object sender, KeyEventArgs e)
         {
             // Only the single selected entry is removed, and nothing is persisted until Save.
-            if (e.KeyCode.ToString() == "Delete" && listBox1.SelectedIndex >= 0)
+            if (e.KeyCode == Keys.Delete && listBox1.SelectedIndex >= 0)
             {
                 listBox1.Items.Remove(listBox1.Items[listBox1.SelectedIndex]);
             }
