@@ -157,9 +157,9 @@ namespace Etiquetas
                     socket.Close();
                 }
 
-                Etiquetas.wsConectaWelnozo.SegurancaAutenticadaWelnozoNet x = new Etiquetas.wsConectaWelnozo.SegurancaAutenticadaWelnozoNet();
-                x.Senha = "YOUR_SERVICE_PASSWORD".ToString();
-                conecta.SegurancaAutenticadaWelnozoNetValue = x;
+                Etiquetas.wsConectaWelnozo.SegurancaAutenticadaWelnozoNet seguranca = new Etiquetas.wsConectaWelnozo.SegurancaAutenticadaWelnozoNet();
+                seguranca.Senha = "YOUR_SERVICE_PASSWORD";
+                conecta.SegurancaAutenticadaWelnozoNetValue = seguranca;
                 conecta.Timeout = 20000;
             }
         }
@@ -179,7 +179,7 @@ namespace Etiquetas
                 if (ds == null)
                 {
                     ds = new DataSet();
-                    DataTable table2 = ds.Tables.Add("nulo");
+                    ds.Tables.Add("nulo");
                 }
                 ds.AcceptChanges();
                 return ds;
@@ -199,7 +199,7 @@ namespace Etiquetas
                 if (ds == null)
                 {
                     ds = new DataSet();
-                    DataTable table2 = ds.Tables.Add("nulo");
+                    ds.Tables.Add("nulo");
                 }
                 ds.AcceptChanges();
                 return ds;
@@ -214,8 +214,7 @@ namespace Etiquetas
             else
             {
                 conecta.Timeout = 9000000;
-                long retorno = (conecta.banco_scalar(str_));
-                return retorno;
+                return conecta.banco_scalar(str_);
             }
         }
         public Int64 RetornaUpdate(string str_)
@@ -227,8 +226,7 @@ namespace Etiquetas
             else
             {
                 conecta.Timeout = 9000000;
-                Int64 retorno = Convert.ToInt64(conecta.banco_update(str_));
-                return retorno;
+                return Convert.ToInt64(conecta.banco_update(str_));
             }
         }
         public Int64 RetornaUpdate(List<string> str_Consultas)
@@ -240,8 +238,7 @@ namespace Etiquetas
             else
             {
                 conecta.Timeout = 9000000;
-                Int64 retorno = Convert.ToInt64(conecta.banco_update1(str_Consultas.ToArray()));
-                return retorno;
+                return Convert.ToInt64(conecta.banco_update1(str_Consultas.ToArray()));
             }
         }
         public DataSet Conexao(string str_)
@@ -264,9 +261,9 @@ namespace Etiquetas
                     resultado = resultado.Replace('"', ' ').Trim();
                     var resultado1 = Convert.FromBase64String(resultado);
 
-                    DataSet e_nome = BytesToDataSet(resultado1);
-                    e_nome.AcceptChanges();
-                    return e_nome;
+                    DataSet ds = BytesToDataSet(resultado1);
+                    ds.AcceptChanges();
+                    return ds;
                 }
                 return null;
                 
@@ -294,9 +291,9 @@ namespace Etiquetas
                     resultado = resultado.Replace('"', ' ').Trim();
                     var resultado1 = Convert.FromBase64String(resultado);
 
-                    DataSet e_nome = BytesToDataSet(resultado1);
-                    e_nome.AcceptChanges();
-                    return e_nome;
+                    DataSet ds = BytesToDataSet(resultado1);
+                    ds.AcceptChanges();
+                    return ds;
                 }
                 return null;
             }
