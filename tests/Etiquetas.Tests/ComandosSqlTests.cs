@@ -17,7 +17,7 @@ namespace Etiquetas.Tests
             new comandos_sql().RetornaUpdate("delete from produto; insert into produto values ('789100', 'Café 500g', 12.90), ('789200', 'Açúcar 1kg', 4.79)");
 
             var form = Janelas.AbrirForm1();
-            var grade = (DataGridView)form.Controls.Find("dataGridView_produtos", true).Single();
+            var grade = Janelas.Controle<DataGridView>(form, "dataGridView_produtos");
             var tabela = (DataTable)grade.DataSource;
 
             Assert.Equal(new[] { "789100", "789200" }, tabela.Rows.Cast<DataRow>().Select(r => (string)r["codigo"]));
